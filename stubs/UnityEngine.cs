@@ -1,2 +1,2 @@
-// Stand-in for the Unity engine, which is not rebuilt here: Class1.cs uses only its namespace.
+// Stand-in for the Unity engine, which is not rebuilt here: JAllIDS.cs uses only its namespace.
 namespace UnityEngine { }
